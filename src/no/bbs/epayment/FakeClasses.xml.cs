@@ -5,57 +5,57 @@ namespace Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment
     public interface INetaxept
     {
         [System.ServiceModel.OperationContract(Action="http://BBS.EPayment/INetaxept/Register", ReplyAction="http://BBS.EPayment/INetaxept/RegisterResponse")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.BBSException), Action="http://BBS.EPayment/INetaxept/RegisterBBSExceptionFault", Name="BBSException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.AuthenticationException), Action="http://BBS.EPayment/INetaxept/RegisterAuthenticationExceptionFault", Name="AuthenticationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.MerchantTranslationException), Action="http://BBS.EPayment/INetaxept/RegisterMerchantTranslationExceptionFault", Name="MerchantTranslationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.UniqueTransactionIdException), Action="http://BBS.EPayment/INetaxept/RegisterUniqueTransactionIdExceptionFault", Name="UniqueTransactionIdException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.GenericError), Action="http://BBS.EPayment/INetaxept/RegisterGenericErrorFault", Name="GenericError", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ValidationException), Action="http://BBS.EPayment/INetaxept/RegisterValidationExceptionFault", Name="ValidationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.SecurityException), Action="http://BBS.EPayment/INetaxept/RegisterSecurityExceptionFault", Name="SecurityException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.RegisterResponse Register(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.RegisterRequest request);
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.BBSException), Action="http://BBS.EPayment/INetaxept/RegisterBBSExceptionFault", Name="BBSException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.AuthenticationException), Action="http://BBS.EPayment/INetaxept/RegisterAuthenticationExceptionFault", Name="AuthenticationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.MerchantTranslationException), Action="http://BBS.EPayment/INetaxept/RegisterMerchantTranslationExceptionFault", Name="MerchantTranslationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.UniqueTransactionIdException), Action="http://BBS.EPayment/INetaxept/RegisterUniqueTransactionIdExceptionFault", Name="UniqueTransactionIdException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.GenericError), Action="http://BBS.EPayment/INetaxept/RegisterGenericErrorFault", Name="GenericError", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ValidationException), Action="http://BBS.EPayment/INetaxept/RegisterValidationExceptionFault", Name="ValidationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.SecurityException), Action="http://BBS.EPayment/INetaxept/RegisterSecurityExceptionFault", Name="SecurityException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.RegisterResponse Register(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.RegisterRequest request);
         
         [System.ServiceModel.OperationContract(Action="http://BBS.EPayment/INetaxept/Register", ReplyAction="http://BBS.EPayment/INetaxept/RegisterResponse")]
-        System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.RegisterResponse> RegisterAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.RegisterRequest request);
+        System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.RegisterResponse> RegisterAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.RegisterRequest request);
         
         [System.ServiceModel.OperationContract(Action="http://BBS.EPayment/INetaxept/Query", ReplyAction="http://BBS.EPayment/INetaxept/QueryResponse")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.QueryException), Action="http://BBS.EPayment/INetaxept/QueryQueryExceptionFault", Name="QueryException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.AuthenticationException), Action="http://BBS.EPayment/INetaxept/QueryAuthenticationExceptionFault", Name="AuthenticationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.QueryResponse Query(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.QueryRequest request);
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.QueryException), Action="http://BBS.EPayment/INetaxept/QueryQueryExceptionFault", Name="QueryException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.AuthenticationException), Action="http://BBS.EPayment/INetaxept/QueryAuthenticationExceptionFault", Name="AuthenticationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.QueryResponse Query(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.QueryRequest request);
         
         [System.ServiceModel.OperationContract(Action="http://BBS.EPayment/INetaxept/Query", ReplyAction="http://BBS.EPayment/INetaxept/QueryResponse")]
-        System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.QueryResponse> QueryAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.QueryRequest request);
+        System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.QueryResponse> QueryAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.QueryRequest request);
         
         [System.ServiceModel.OperationContract(Action="http://BBS.EPayment/INetaxept/Process", ReplyAction="http://BBS.EPayment/INetaxept/ProcessResponse")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.BBSException), Action="http://BBS.EPayment/INetaxept/ProcessBBSExceptionFault", Name="BBSException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.MerchantTranslationException), Action="http://BBS.EPayment/INetaxept/ProcessMerchantTranslationExceptionFault", Name="MerchantTranslationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.AuthenticationException), Action="http://BBS.EPayment/INetaxept/ProcessAuthenticationExceptionFault", Name="AuthenticationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.GenericError), Action="http://BBS.EPayment/INetaxept/ProcessGenericErrorFault", Name="GenericError", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.NotSupportedException), Action="http://BBS.EPayment/INetaxept/ProcessNotSupportedExceptionFault", Name="NotSupportedException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ValidationException), Action="http://BBS.EPayment/INetaxept/ProcessValidationExceptionFault", Name="ValidationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessResponse Process(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessRequest request);
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.BBSException), Action="http://BBS.EPayment/INetaxept/ProcessBBSExceptionFault", Name="BBSException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.MerchantTranslationException), Action="http://BBS.EPayment/INetaxept/ProcessMerchantTranslationExceptionFault", Name="MerchantTranslationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.AuthenticationException), Action="http://BBS.EPayment/INetaxept/ProcessAuthenticationExceptionFault", Name="AuthenticationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.GenericError), Action="http://BBS.EPayment/INetaxept/ProcessGenericErrorFault", Name="GenericError", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.NotSupportedException), Action="http://BBS.EPayment/INetaxept/ProcessNotSupportedExceptionFault", Name="NotSupportedException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ValidationException), Action="http://BBS.EPayment/INetaxept/ProcessValidationExceptionFault", Name="ValidationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessResponse Process(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessRequest request);
         
         [System.ServiceModel.OperationContract(Action="http://BBS.EPayment/INetaxept/Process", ReplyAction="http://BBS.EPayment/INetaxept/ProcessResponse")]
-        System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessResponse> ProcessAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessRequest request);
+        System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessResponse> ProcessAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessRequest request);
         
         [System.ServiceModel.OperationContract(Action="http://BBS.EPayment/INetaxept/Batch", ReplyAction="http://BBS.EPayment/INetaxept/BatchResponse")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.MerchantTranslationException), Action="http://BBS.EPayment/INetaxept/BatchMerchantTranslationExceptionFault", Name="MerchantTranslationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.AuthenticationException), Action="http://BBS.EPayment/INetaxept/BatchAuthenticationExceptionFault", Name="AuthenticationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.GenericError), Action="http://BBS.EPayment/INetaxept/BatchGenericErrorFault", Name="GenericError", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessResponse[] Batch(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessRequest[] requests);
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.MerchantTranslationException), Action="http://BBS.EPayment/INetaxept/BatchMerchantTranslationExceptionFault", Name="MerchantTranslationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.AuthenticationException), Action="http://BBS.EPayment/INetaxept/BatchAuthenticationExceptionFault", Name="AuthenticationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.GenericError), Action="http://BBS.EPayment/INetaxept/BatchGenericErrorFault", Name="GenericError", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessResponse[] Batch(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessRequest[] requests);
         
         [System.ServiceModel.OperationContract(Action="http://BBS.EPayment/INetaxept/Batch", ReplyAction="http://BBS.EPayment/INetaxept/BatchResponse")]
-        System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessResponse[]> BatchAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessRequest[] requests);
+        System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessResponse[]> BatchAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessRequest[] requests);
         
         [System.ServiceModel.OperationContract(Action="http://BBS.EPayment/INetaxept/Recon", ReplyAction="http://BBS.EPayment/INetaxept/ReconResponse")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.AuthenticationException), Action="http://BBS.EPayment/INetaxept/ReconAuthenticationExceptionFault", Name="AuthenticationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.MerchantTranslationException), Action="http://BBS.EPayment/INetaxept/ReconMerchantTranslationExceptionFault", Name="MerchantTranslationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.GenericError), Action="http://BBS.EPayment/INetaxept/ReconGenericErrorFault", Name="GenericError", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ValidationException), Action="http://BBS.EPayment/INetaxept/ReconValidationExceptionFault", Name="ValidationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.SecurityException), Action="http://BBS.EPayment/INetaxept/ReconSecurityExceptionFault", Name="SecurityException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ReconResponse Recon(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ReconRequest request);
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.AuthenticationException), Action="http://BBS.EPayment/INetaxept/ReconAuthenticationExceptionFault", Name="AuthenticationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.MerchantTranslationException), Action="http://BBS.EPayment/INetaxept/ReconMerchantTranslationExceptionFault", Name="MerchantTranslationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.GenericError), Action="http://BBS.EPayment/INetaxept/ReconGenericErrorFault", Name="GenericError", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ValidationException), Action="http://BBS.EPayment/INetaxept/ReconValidationExceptionFault", Name="ValidationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        [System.ServiceModel.FaultContract(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.SecurityException), Action="http://BBS.EPayment/INetaxept/ReconSecurityExceptionFault", Name="SecurityException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
+        Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ReconResponse Recon(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ReconRequest request);
         
         [System.ServiceModel.OperationContract(Action="http://BBS.EPayment/INetaxept/Recon", ReplyAction="http://BBS.EPayment/INetaxept/ReconResponse")]
-        System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ReconResponse> ReconAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ReconRequest request);
+        System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ReconResponse> ReconAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ReconRequest request);
         
         [System.ServiceModel.OperationContract(Action="http://BBS.EPayment/INetaxept/CheckAvailability", ReplyAction="http://BBS.EPayment/INetaxept/CheckAvailabilityResponse")]
         string CheckAvailability();
@@ -213,43 +213,43 @@ namespace Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment
                 base(binding, remoteAddress) {
         }
         
-        public Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.RegisterResponse Register(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.RegisterRequest request) {
+        public Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.RegisterResponse Register(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.RegisterRequest request) {
             return base.Channel.Register(merchantId, token, request);
         }
         
-        public System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.RegisterResponse> RegisterAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.RegisterRequest request) {
+        public System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.RegisterResponse> RegisterAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.RegisterRequest request) {
             return base.Channel.RegisterAsync(merchantId, token, request);
         }
         
-        public Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.QueryResponse Query(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.QueryRequest request) {
+        public Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.QueryResponse Query(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.QueryRequest request) {
             return base.Channel.Query(merchantId, token, request);
         }
         
-        public System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.QueryResponse> QueryAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.QueryRequest request) {
+        public System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.QueryResponse> QueryAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.QueryRequest request) {
             return base.Channel.QueryAsync(merchantId, token, request);
         }
         
-        public Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessResponse Process(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessRequest request) {
+        public Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessResponse Process(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessRequest request) {
             return base.Channel.Process(merchantId, token, request);
         }
         
-        public System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessResponse> ProcessAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessRequest request) {
+        public System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessResponse> ProcessAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessRequest request) {
             return base.Channel.ProcessAsync(merchantId, token, request);
         }
         
-        public Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessResponse[] Batch(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessRequest[] requests) {
+        public Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessResponse[] Batch(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessRequest[] requests) {
             return base.Channel.Batch(merchantId, token, requests);
         }
         
-        public System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessResponse[]> BatchAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ProcessRequest[] requests) {
+        public System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessResponse[]> BatchAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ProcessRequest[] requests) {
             return base.Channel.BatchAsync(merchantId, token, requests);
         }
         
-        public Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ReconResponse Recon(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ReconRequest request) {
+        public Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ReconResponse Recon(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ReconRequest request) {
             return base.Channel.Recon(merchantId, token, request);
         }
         
-        public System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ReconResponse> ReconAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ReconRequest request) {
+        public System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ReconResponse> ReconAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ReconRequest request) {
             return base.Channel.ReconAsync(merchantId, token, request);
         }
         
@@ -327,10 +327,10 @@ namespace Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu
         [global::System.ServiceModel.FaultContractAttribute(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.GenericError), Action="http://BBS.EPayment/INetaxept/ReconGenericErrorFault", Name="GenericError", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ValidationException), Action="http://BBS.EPayment/INetaxept/ReconValidationExceptionFault", Name="ValidationException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.SecurityException), Action="http://BBS.EPayment/INetaxept/ReconSecurityExceptionFault", Name="SecurityException", Namespace="http://schemas.datacontract.org/2004/07/BBS.EPayment.ServiceLibrary")]
-        Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ReconResponse Recon(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ReconRequest request);
+        Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ReconResponse Recon(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ReconRequest request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://BBS.EPayment/INetaxept/Recon", ReplyAction="http://BBS.EPayment/INetaxept/ReconResponse")]
-        global::System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ReconResponse> ReconAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ReconRequest request);
+        global::System.Threading.Tasks.Task<Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.no.bbs.epayment.ReconResponse> ReconAsync(string merchantId, string token, Norrovia.Ecommerce.CheckoutHandlers.BBSPayment.test.epayment.nets.eu.ReconRequest request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://BBS.EPayment/INetaxept/CheckAvailability", ReplyAction="http://BBS.EPayment/INetaxept/CheckAvailabilityResponse")]
         string CheckAvailability();
