@@ -170,15 +170,11 @@ namespace NetaxeptStandIn
                 case "CAPTURE":
                     if (!t.Authorized || t.Annulled)
                         throw Refuse(t, operation, "The transaction is not authorized");
-                    amount = Amount(request, t.Amount - t.Captured);
-                    if (amount <= 0 || amount > t.Amount - t.Captured)
-                        throw Refuse(t, operation, "Amount " + amount + " is not within the " + (t.Amount - t.Captured) + " authorized and not yet captured");
+                    amount = Amount(t, request, t.Amount - t.Captured, "authorized and not yet captured");
                     Debit(t, amount);
                     break;
                 case "CREDIT":
-                    amount = Amount(request, t.Captured - t.Credited);
-                    if (amount <= 0 || amount > t.Captured - t.Credited)
-                        throw Refuse(t, operation, "Amount " + amount + " is not within the " + (t.Captured - t.Credited) + " captured and not yet credited");
+                    amount = Amount(t, request, t.Captured - t.Credited, "captured and not yet credited");
                     t.Credited += amount;
                     amountCredits += amount;
                     numberCredits++;
@@ -205,14 +201,14 @@ namespace NetaxeptStandIn
             numberDebits++;
         }
 
-        // An empty TransactionAmount takes the rest.
-        static long Amount(Nets.ProcessRequest request, long rest)
+        // The amount to capture or credit, above 0 and at most the rest; an empty TransactionAmount takes the rest.
+        static long Amount(Transaction t, Nets.ProcessRequest request, long rest, string restText)
         {
-            long amount;
-            if (string.IsNullOrEmpty(request.TransactionAmount))
-                return rest;
-            if (!TryAmount(request.TransactionAmount, out amount))
+            long amount = rest;
+            if (!string.IsNullOrEmpty(request.TransactionAmount) && !TryAmount(request.TransactionAmount, out amount))
                 throw Fault(new Nets.ValidationException(), "TransactionAmount must be a whole number");
+            if (amount <= 0 || amount > rest)
+                throw Refuse(t, request.Operation, "Amount " + amount + " is not within the " + rest + " " + restText);
             return amount;
         }
 
