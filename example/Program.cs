@@ -40,7 +40,7 @@ static class Example
             factory.Close();
             client.Close();
             return 0;
-        } catch (FaultException e) {
+        } catch (CommunicationException e) {
             Console.WriteLine(e.Message);
             client.Abort();
             return 1;

@@ -1,5 +1,5 @@
 // A stand-in for the Netaxept service: starts NetaxeptService at the address on the command line,
-// e.g. mono NetaxeptStandIn.exe http://localhost:8731/Netaxept.svc
+// e.g. mono NetaxeptStandIn.exe http://localhost:8731/Netaxept.svc, or at that address when none is given.
 // It accepts the merchant id and token in App.config, and runs until it is stopped.
 using System;
 using System.Configuration;
@@ -14,8 +14,9 @@ namespace NetaxeptStandIn
         public static void Main(string[] args)
         {
             var service = new NetaxeptService(ConfigurationManager.AppSettings["MerchantId"], ConfigurationManager.AppSettings["Token"]);
-            Host(service, args[0]);
-            Console.WriteLine("Netaxept stand-in listening at " + args[0]);
+            string address = args.Length > 0 ? args[0] : "http://localhost:8731/Netaxept.svc";
+            Host(service, address);
+            Console.WriteLine("Netaxept stand-in listening at " + address);
             Thread.Sleep(Timeout.Infinite);
         }
 
